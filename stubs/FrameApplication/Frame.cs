@@ -1,13 +1,23 @@
-// Stand-in for the FDT frame application: runs the commands of the console program against the DTM.
+// Stand-in for the FDT frame application: it loads the DTM when it starts and runs the commands of the console
+// program against it. It also plays the part of the DTM's generic user interface (see Frame.Ui.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using System.Windows;
+using Fdt.Dtm;
+using Fdt.Dtm.CommonComponent.Contract;
+using Fdt.Dtm.CommonComponent.Contract.Configuration;
+using MmSoftware.DtmManager.FdtIntegration;
 
 namespace FrameApplication
 {
     /// <summary>The frame application: one command a line.</summary>
-    public partial class Frame
+    public partial class Frame : IFrameApplication, IFrameUi, IDtmLogger
     {
+        /// <summary>The name of the DTM's assembly.</summary>
+        public const string DtmAssemblyName = "LandeLin.ECHOBEAM.Dtm";
+
         private readonly TextWriter _out;
         private readonly Dictionary<string, Action<string[]>> _commands;
 
@@ -17,8 +27,17 @@ namespace FrameApplication
             _commands = new Dictionary<string, Action<string[]>>
             {
                 { "catalog", Catalog },
+                { "functions", Functions },
             };
+            Dtm = DtmComponent.Load(Assembly.Load(DtmAssemblyName), this, this);
         }
+
+        /// <summary>Gets the DTM instance.</summary>
+        public DtmComponent Dtm { get; }
+
+        public DeviceModelBase DeviceModel => Dtm.DeviceModel;
+
+        public IFrameUi FrameUi => this;
 
         /// <summary>Runs one command line; false when the frame should stop.</summary>
         public bool Execute(string line)
@@ -50,6 +69,17 @@ namespace FrameApplication
             }
 
             return true;
+        }
+
+        public MessageBoxResult ShowMessageBox(string text, string caption, MessageBoxButton button, MessageBoxImage image)
+        {
+            _out.WriteLine("message box \"{0}\" ({1}): {2}", caption, image, text);
+            return MessageBoxResult.OK;
+        }
+
+        public void Log(string message)
+        {
+            _out.WriteLine("log: " + message);
         }
     }
 }

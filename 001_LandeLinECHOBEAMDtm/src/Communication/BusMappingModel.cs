@@ -1,5 +1,4 @@
 using System;
-using LandeLin.ECHOBEAM.Dtm.Shared.Device;
 using LandeLin.ECHOBEAM.Dtm.Shared.VariablesID;
 using LandeLin.ECHOBEAM.Dtm.Shared.VariablesID.CommonCommandVariableID;
 using LandeLin.ECHOBEAM.Dtm.Shared.VariablesID.UniversalCommandVariableID;
@@ -8,9 +7,8 @@ using MmSoftware.DtmManager.Communication.Hart;
 
 namespace LandeLin.ECHOBEAM.Dtm.Communication
 {
-    internal class BusMappingModel : McHartBusMappingModel
+    internal partial class BusMappingModel : McHartBusMappingModel
     {
-        private readonly PVID pvID;
 
         public void CommonPriatceCommand()
         {

@@ -14,7 +14,6 @@ using MmSoftware.DtmManager.Communication.Hart;
 using MmSoftware.DtmManager.Parameter;
 using MmSoftware.DtmManager.Parameter.ParameterAccess;
 using MmSoftware.DtmManager.Parameter.Types;
-using MmSoftware.DtmManager.Utils;
 
 namespace LandeLin.ECHOBEAM.Dtm.Communication
 {

@@ -2,17 +2,12 @@ using System;
 using System.Collections.Generic;
 
 using Fdt;
-using Fdt.Communication.Diagnostics;
 using Fdt.Dtm;
 
-using MmSoftware.DataTypes.Exceptions;
-using MmSoftware.DeviceAccess;
-using MmSoftware.DeviceAccess.Diagnostics;
 using MmSoftware.DtmManager.DtmUiMessages;
 using MmSoftware.DtmManager.FdtIntegration;
 using MmSoftware.DtmManager.Parameter;
 using MmSoftware.DtmManager.Parameter.ParameterAccess;
-using MmSoftware.DtmManager.Parameter.ParameterOperations;
 using MmSoftware.DtmManager.Parameter.Types;
 using MmSoftware.DtmManager.ParameterExposure;
 using MmSoftware.DtmManager.Globalization;

@@ -4,16 +4,10 @@ using Fdt;
 using Fdt.Dtm;
 using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
 using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
-using Fdt.Dtm.Reporting;
 
-using MmSoftware.DataTypes;
-using MmSoftware.DataTypes.Exceptions;
-using MmSoftware.DtmManager.DtmOperation;
-using MmSoftware.DtmManager.DtmOperation.MessageBroker;
+using MmSoftware.DtmManager.FdtIntegration;
 using MmSoftware.DtmManager.Parameter;
 using MmSoftware.DtmManager.Parameter.ParameterAccess;
-using MmSoftware.DtmManager.Parameter.ParameterOperations;
-using MmSoftware.DtmManager.Parameter.ParameterOperations.ParameterOperationProgress;
 using MmSoftware.DtmManager.ParameterExposure;
 using MmSoftware.DtmManager.ParameterExposure.Reporting;
 
@@ -42,21 +36,21 @@ namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure
         protected override void InitializeReportInfo()
         {
             int id = 1;
-            int linkedFunctionId = Shared.Constants.ID_Function_OfflineEditor;
+            int linkedFunctionId = Shared.Constants.OfflineParameterUiFunctionId;
             CreateExecuteReport(DeviceModel.OfflineDataset, linkedFunctionId, false, id);
 
             id = id + 1;
-            linkedFunctionId = Shared.Constants.ID_Function_OnlineParameters;
+            linkedFunctionId = Shared.Constants.OnlineParameterUiFunctionId;
             CreateExecuteReport(DeviceModel.OnlineDataset, linkedFunctionId, true, id);
         }
 
         private void CreateExecuteReport(ParameterModelCore parameterModel, int linkedFunctionId,
                                   bool containsOnlineData, int reportId)
         {
-            var title = linkedFunctionId == Shared.Constants.ID_Function_OnlineParameters ?
+            var title = linkedFunctionId == Shared.Constants.OnlineParameterUiFunctionId ?
                 "Online parameters" : "Offline parameters";
 
-            var descriptionToken = linkedFunctionId == Shared.Constants.ID_Function_OnlineParameters ?
+            var descriptionToken = linkedFunctionId == Shared.Constants.OnlineParameterUiFunctionId ?
                 "Online parameters report" : "Offline parameters report";
 
             var reportInfo = new ExecutableReportInfo(reportId, C(title), containsOnlineData,

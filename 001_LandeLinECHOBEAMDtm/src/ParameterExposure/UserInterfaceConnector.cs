@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
-using MmSoftware.DeviceAccess;
-using MmSoftware.DeviceAccess.Communication;
 using MmSoftware.DtmManager.DtmUiMessages;
+using MmSoftware.DtmManager.FdtIntegration;
 using MmSoftware.DtmManager.Parameter;
 using MmSoftware.DtmManager.Parameter.ParameterAccess;
 using MmSoftware.DtmManager.ParameterExposure;
 using Fdt.Dtm;
 
-using MmSoftware.DtmManager.DtmOperation.MessageBroker;
 
 namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure
 {
@@ -60,11 +58,11 @@ namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure
         {
             // A UiMessageHandlerBase is needed for each supported user interface function
             // to handle the corresponding request messages
-            if (functionId == Shared.Constants.ID_Function_OfflineEditor)
+            if (functionId == Shared.Constants.OfflineParameterUiFunctionId)
             {
                 return new OfflineUiMessageHandler(DeviceModel);
             }
-            if (functionId == Shared.Constants.ID_Function_OnlineParameters)
+            if (functionId == Shared.Constants.OnlineParameterUiFunctionId)
             {
                 return new OnlineUiMessageHandler(DeviceModel);
             }

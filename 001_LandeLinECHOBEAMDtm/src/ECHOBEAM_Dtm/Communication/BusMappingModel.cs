@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using MmSoftware.DtmManager.Communication.Hart;
 using MmSoftware.DtmManager.FdtIntegration;
 using MmSoftware.DtmManager.Parameter;
-using
-LandeLin.ECHOBEAM.Dtm.Shared.Communication.Hart;
 
 using
 LandeLin.ECHOBEAM.Dtm.Shared.VariablesID;
@@ -13,7 +11,6 @@ LandeLin.ECHOBEAM.Dtm.Shared.VariablesID;
 
 using
 LandeLin.ECHOBEAM.Dtm.Shared.VariablesID.CommonCommandVariableID;
-using GlobalizationResources=LandeLin.ECHOBEAM.Dtm.Resources.Globalization.GlobalizationResources;
 using
 LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods;
 using DeviceVariableID=LandeLin.ECHOBEAM.Dtm.Shared.VariablesID.CommonCommandVariableID.DeviceVariableID;

@@ -20,6 +20,7 @@ using LandeLin.ECHOBEAM.Dtm.Ports;
 using LandeLin.ECHOBEAM.Dtm.Functions;
 using LandeLin.ECHOBEAM.Dtm.Resources;
 using MmSoftware.DtmManager.Parameter;
+using ApplicationId = Fdt.Dtm.ApplicationId;
 
 namespace LandeLin.ECHOBEAM.Dtm
 {
@@ -109,14 +110,14 @@ namespace LandeLin.ECHOBEAM.Dtm
         {
             var functionInfo = new FunctionInfo() { FunctionItems = new FdtList<FunctionItem>() };
 
-            var openOfflineUi = GetOfflineUiFunctionState((int)UiFunctions.Offline);
-            var offlineUiFunction = new UiFunction((int)UiFunctions.Offline, @"Offline Parameters", openOfflineUi, false)
+            var openOfflineUi = GetOfflineUiFunctionState(Shared.Constants.OfflineParameterUiFunctionId);
+            var offlineUiFunction = new UiFunction(Shared.Constants.OfflineParameterUiFunctionId, @"Offline Parameters", openOfflineUi, false)
             {
                 Descriptor = @"Editor for offline parameters.",
                 ApplicationId = ApplicationId.DTM
             };
-            var openOnlineUi = GetOnlineUiFunctionState((int)UiFunctions.Online);
-            var onlineUiFunction = new UiFunction((int)UiFunctions.Online, @"Online Parameters", openOnlineUi, false)
+            var openOnlineUi = GetOnlineUiFunctionState(Shared.Constants.OnlineParameterUiFunctionId);
+            var onlineUiFunction = new UiFunction(Shared.Constants.OnlineParameterUiFunctionId, @"Online Parameters", openOnlineUi, false)
             {
                 Descriptor = @"Editor for online parameters.",
                 ApplicationId = ApplicationId.DTM_Online
@@ -125,8 +126,8 @@ namespace LandeLin.ECHOBEAM.Dtm
             functionInfo.FunctionItems.Add(offlineUiFunction);
             functionInfo.FunctionItems.Add(onlineUiFunction);
 
-            AddSupportedAuditTrailFunction((int)UiFunctions.Offline, false);
-            AddSupportedAuditTrailFunction((int)UiFunctions.Online, true);
+            AddSupportedAuditTrailFunction(Shared.Constants.OfflineParameterUiFunctionId, false);
+            AddSupportedAuditTrailFunction(Shared.Constants.OnlineParameterUiFunctionId, true);
 
             functionInfo.DefaultFunctionId = CommunicationProvider.IsDtmOnline() ? onlineUiFunction.FunctionId : offlineUiFunction.FunctionId;
 

@@ -1,8 +1,6 @@
 using MmSoftware.DtmManager.Communication.Hart;
-using MmSoftware.DtmManager.Communication.Hart.Responses;
 
 using MmSoftware.DtmManager.Globalization;
-using MmSoftware.DtmManager.Exceptions;
 
 using LandeLin.ECHOBEAM.Dtm.Shared.VariablesID;
 using LandeLin.ECHOBEAM.Dtm.Shared.VariablesID.SpecialCommandVariableID;

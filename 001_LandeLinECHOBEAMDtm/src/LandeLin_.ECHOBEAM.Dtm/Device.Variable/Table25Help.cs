@@ -1,8 +1,6 @@
-using Fdt.DTM;
 using MmSoftware.DtmManager.Core;
 using MmSoftware.DtmManager.Globalization;
 using MmSoftware.DtmManager.Parameter;
-using MmSoftware.DtmManager.Parameter.Constraint;
 using MmSoftware.DtmManager.Parameter.Types;
 using System.Collections.Generic;
 

@@ -55,6 +55,7 @@ namespace Fdt.Dtm.CommonComponent.Contract.Configuration
     /// <summary>The frame's logger.</summary>
     public interface IDtmLogger
     {
+        void Log(string message);
     }
 
     /// <summary>Identity of a DTM or device type.</summary>

@@ -2,6 +2,8 @@
 // the DTM (its functions, logger, runtime information and the frame application's services).
 using System;
 using System.Windows;
+using Fdt.Dtm.CommonComponent.Contract.DtmOperations;
+using Fdt.Dtm.CommonComponent.Infrastructure.DtmOperations;
 
 namespace Fdt.Dtm.CommonComponent.Contract
 {
@@ -15,6 +17,14 @@ namespace Fdt.Dtm.CommonComponent.Contract
         IDtmRuntimeInformation RuntimeInformation { get; }
 
         IFrameApplication FrameApplication { get; }
+
+        IDtmOperation DtmOperation { get; }
+    }
+
+    /// <summary>Runs the DTM's operations the way their execution type says.</summary>
+    public interface IDtmOperation
+    {
+        ManualDtmOperation<T> Run<T>(DtmOperationExecutionType executionType, Action<ManualDtmOperation<T>> operation);
     }
 
     /// <summary>The DTM's UI functions as seen by the frame.</summary>
@@ -44,6 +54,9 @@ namespace Fdt.Dtm.CommonComponent.Contract
     public interface IFrameApplication
     {
         IFrameUi FrameUi { get; }
+
+        /// <summary>Hands an event of the DTM to the user interface of the opened UI function.</summary>
+        void DeliverUiFunctionEvent(DtmEventMessage uiEvent);
     }
 
     /// <summary>The frame application's user interface.</summary>

@@ -1,15 +1,9 @@
 using Fdt.Dtm.CommonComponent.Contract;
 using LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods.BuiltIns;
 using LandeLin.ECHOBEAM.Dtm.Shared;
-using LandeLin.ECHOBEAM.Dtm.Shared.TupleConvert;
-using LandeLin.ECHOBEAM.Dtm.Shared.VariablesID.EnumNameBases;
 using LandeLin.ECHOBEAM.Dtm.Shared.VariablesID.UniversalCommandVariableID;
 using Fdt.Communication.Hart;
-using FDT.Datatypes.Hart;
-using MmSoftware.Communication.Hart;
-using MmSoftware.Communication.Hart.BASIC;
 using MmSoftware.DtmManager.Core;
-using MmSoftware.DtmManager.Core.Utilities;
 using MmSoftware.DtmManager.FdtIntegration;
 using MmSoftware.DtmManager.Globalization;
 using MmSoftware.DtmManager.Parameter;

@@ -8,7 +8,6 @@ using MmSoftware.DtmManager.Parameter.Exceptions;
 using MmSoftware.DtmManager.Parameter.ParameterAccess;
 using MmSoftware.DtmManager.Parameter.Rules;
 using MmSoftware.DtmManager.ParameterExposure;
-using MmSoftware.DtmManager.Utilities;
 using MmSoftware.DtmManager.UserManagement;
 using System.Collections.Generic;
 using System.Globalization;

@@ -127,7 +127,7 @@ namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods.BuiltIns
                     throw new MethodExecutionCancelledException("Method execution is cancelled by user.");
                 }
 
-                if (buildInUi.UserResultCode == UserActionResultCode.Cancelled)
+                if (buildInUi.UserResultCode == UserActionResultCode.Cancel)
                 {
                     throw new MethodExecutionCancelledException("Method execution is cancelled by user.");
                 }

@@ -2,7 +2,6 @@ namespace LandeLin.ECHOBEAM.Dtm.Device.Variable.SpecialCommand.Label
 {
   using MmSoftware.DtmManager.Globalization;
   using System.Windows;
-  using System.Windows.Controls;
   using LandeLin.ECHOBEAM.Dtm.Device.Variable.Table;
 
   internal class SpecialCommandVariableLabel : Table25Help

@@ -20,7 +20,7 @@ namespace LandeLin.ECHOBEAM.Dtm.Device.Others
 
         public static ResourceToken T(string token)
         {
-            return new ResourceToken("CommRouterDtm", token);
+            return new ResourceToken("", token);
         }
 
         #endregion

@@ -5,6 +5,7 @@ using MmSoftware.DtmManager.FdtIntegration;
 
 using LandeLin.ECHOBEAM.Dtm.Device.Others;
 using LandeLin.ECHOBEAM.Dtm.Shared.VariablesID;
+using UniversalCommandVariableID = LandeLin.ECHOBEAM.Dtm.Shared.VariablesID.UniversalCommandVariableID;
 
 using LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods.Models;
 using static LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods.Models.ApplicationErrorMapping;

@@ -2,20 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fdt.Dtm.CommonComponent.Contract;
-using Fdt.Dtm.CommonComponent.Parameter.Types;
 using MmSoftware.DtmManager.Core;
-using MmSoftware.DtmManager.Hart;
-using MmSoftware.DtmManager.Hart.Mapping;
-using MmSoftware.DtmManager.Hart.OfflineDataset;
-using MmSoftware.DtmManager.Hart.Rules;
-using MmSoftware.DtmManager.Parameter.Events;
 using MmSoftware.DtmManager.Parameter.Interfaces;
 using MmSoftware.DtmManager.Parameter.Interfaces.Base;
-using MmSoftware.DtmManager.Parameter.OfflineDataset;
 using MmSoftware.DtmManager.Parameter.Rules;
 using MmSoftware.DtmManager.Parameter.Types;
 
 using LandeLin.ECHOBEAM.Dtm.Shared.VariablesID;
+using UniversalCommandVariableID = LandeLin.ECHOBEAM.Dtm.Shared.VariablesID.UniversalCommandVariableID;
 
 namespace LandeLin.ECHOBEAM.Dtm.Device.Rules.Offline
 {

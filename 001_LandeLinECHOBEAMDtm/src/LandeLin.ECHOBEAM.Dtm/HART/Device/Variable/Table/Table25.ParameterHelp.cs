@@ -7,8 +7,6 @@
 using System;
 
 using MmSoftware.DtmManager.Core;
-using MmSoftware.DtmManager.HART;
-using MmSoftware.DtmManager.HART.Parameter;
 using MmSoftware.DtmManager.Parameter;
 using MmSoftware.DtmManager.Parameter.Types;
 using System.Collections.Generic;

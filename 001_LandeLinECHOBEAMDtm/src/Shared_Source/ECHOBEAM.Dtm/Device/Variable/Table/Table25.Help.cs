@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 
-using FDT.Datatypes.HartTypes;
-using MmSoftware.DtmManager.HART;
 
-using Fdt.Interfaces.DtmApp.Device.Dc;
 using Fdt.Datatypes;
 using MmSoftware.DtmManager.Parameter;
 using MmSoftware.DtmManager.Parameter.Types;

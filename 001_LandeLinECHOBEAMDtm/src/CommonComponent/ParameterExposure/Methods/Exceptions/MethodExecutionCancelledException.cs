@@ -1,0 +1,11 @@
+using System;
+
+namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods.Exceptions
+{
+    class MethodExecutionCancelledException : Exception
+    {
+        public MethodExecutionCancelledException(string message)
+            : base(message)
+        { }
+    }
+}
