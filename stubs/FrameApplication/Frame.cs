@@ -28,6 +28,9 @@ namespace FrameApplication
             {
                 { "catalog", Catalog },
                 { "functions", Functions },
+                { "offline", words => ParameterUi("Offline Parameters", words) },
+                { "instancedata", InstanceData },
+                { "report", Report },
             };
             Dtm = DtmComponent.Load(Assembly.Load(DtmAssemblyName), this, this);
         }

@@ -79,7 +79,7 @@ namespace MmSoftware.DtmManager.ParameterExposure
             FdtList<ReadRequest> readRequests, ProgressCallback<FdtList<ResponseInfo>> progressCallback)
         {
             IWorkingCopy workingCopy = Dataset.CreateWorkingCopy();
-            var known = readRequests.Where(r => Dataset.Find(r.Id) != null).Select(r => r.Id).ToList();
+            var known = readRequests.Where(r => Item(r.Id) != null).Select(r => r.Id).ToList();
             Transfer(workingCopy, known, new List<string>());
             operation.SetResult(Results(workingCopy, readRequests.Select(r => r.Id), new Dictionary<string, string>()));
         }
@@ -93,7 +93,7 @@ namespace MmSoftware.DtmManager.ParameterExposure
             var written = new List<string>();
             foreach (WriteRequest request in writeRequests)
             {
-                ParameterBase parameter = Dataset.Find(request.Id);
+                ParameterBase parameter = Item(request.Id);
                 if (parameter == null || !parameter.IsWritable)
                 {
                     errors[request.Id] = parameter == null ? "Unknown item." : "The item is read-only.";
@@ -115,6 +115,13 @@ namespace MmSoftware.DtmManager.ParameterExposure
             operation.SetResult(Results(workingCopy, writeRequests.Select(r => r.Id), errors));
         }
 
+        /// <summary>Gets the parameter of a data item: the items are the parameters the DTM shows.</summary>
+        private ParameterBase Item(string id)
+        {
+            ParameterBase parameter = id == null ? null : Dataset.Find(id);
+            return parameter != null && parameter.IsVisible ? parameter : null;
+        }
+
         /// <summary>Reads or writes the items where they live (offline: nothing to do; online: the device).</summary>
         internal abstract void Transfer(IWorkingCopy workingCopy, List<string> read, List<string> written);
 
@@ -123,7 +130,7 @@ namespace MmSoftware.DtmManager.ParameterExposure
             var results = new FdtList<ResponseInfo>();
             foreach (string id in ids)
             {
-                ParameterBase parameter = Dataset.Find(id);
+                ParameterBase parameter = Item(id);
                 string error = errors.TryGetValue(id, out string e) ? e
                     : parameter == null ? "Unknown item."
                     : parameter.TryGetValue(PropertiesID.InsecureID, false) ? parameter.TryGetValue(PropertiesID.InsecureReasonID, "Insecure.") : null;
