@@ -23,7 +23,7 @@ namespace FrameApplication
 
         public Frame(TextWriter output)
         {
-            _out = output;
+            _out = TextWriter.Synchronized(output);
             _commands = new Dictionary<string, Action<string[]>>
             {
                 { "catalog", Catalog },
@@ -31,8 +31,18 @@ namespace FrameApplication
                 { "offline", words => ParameterUi("Offline Parameters", words) },
                 { "instancedata", InstanceData },
                 { "report", Report },
+                { "connect", Connect },
+                { "disconnect", Disconnect },
+                { "online", words => ParameterUi("Online Parameters", words) },
+                { "upload", Upload },
+                { "download", Download },
+                { "status", Status },
+                { "devicedata", DeviceData },
             };
             Dtm = DtmComponent.Load(Assembly.Load(DtmAssemblyName), this, this);
+            DeviceModel.CommunicationChannel = Channel;
+            DeviceModel.OfflineDatasetSaved += (sender, e) => _out.WriteLine("offline dataset saved");
+            Channel.Transacted += ShowWrites;
         }
 
         /// <summary>Gets the DTM instance.</summary>

@@ -31,7 +31,7 @@ namespace LandeLin.ECHOBEAM.Dtm.Communication
 
 		public HartCommandExecutor CreateHartCommandExecutor(DeviceModelBase deviceModel, IWorkingCopy workingCopy)
 		{
-			HartCommandExecutor hartCommandExecutor=new HartCommandExecutor(deviceModel, workingCopy, ((List<HartCommand>)HartCommands).AsReadOnly(),null);
+			HartCommandExecutor hartCommandExecutor=new HartCommandExecutor(deviceModel, workingCopy, ((List<HartCommand>)HartCommands).AsReadOnly(),ErrorResponseCodes);
 			return hartCommandExecutor;
 		}
 	} //class

@@ -742,10 +742,10 @@ namespace LandeLin.ECHOBEAM.Dtm.Communication
 
             CommandLength = new HartConstantCommandData<byte>(8, 8, HartCommandDataFormat.UNSIGNED, (byte)49);
             HartCommandData Max_Voltage = new HartParameterCommandData(24, 32, HartCommandDataFormat.FLOAT, "Max_Voltage");
-            HartCommandData Min_Voltage = new HartParameterCommandData(32, 32, HartCommandDataFormat.FLOAT, "Min_Voltage");
-            HartCommandData Voltage_Hour = new HartParameterCommandData(64, 32, HartCommandDataFormat.FLOAT, "Voltage_Hour");
-            HartCommandData Voltage_Minu = new HartParameterCommandData(96, 32, HartCommandDataFormat.FLOAT, "Voltage_Minu");
-            HartCommandData Voltage_Sec = new HartParameterCommandData(128, 32, HartCommandDataFormat.FLOAT, "Voltage_Sec");
+            HartCommandData Min_Voltage = new HartParameterCommandData(56, 32, HartCommandDataFormat.FLOAT, "Min_Voltage");
+            HartCommandData Voltage_Hour = new HartParameterCommandData(88, 32, HartCommandDataFormat.FLOAT, "Voltage_Hour");
+            HartCommandData Voltage_Minu = new HartParameterCommandData(120, 32, HartCommandDataFormat.FLOAT, "Voltage_Minu");
+            HartCommandData Voltage_Sec = new HartParameterCommandData(152, 32, HartCommandDataFormat.FLOAT, "Voltage_Sec");
             HartCommand SpecialCommand184 = new HartCommand(129, CommandType.READ);
             SpecialCommand184.RequestData.Add(CommandTag);
             SpecialCommand184.RequestData.Add(CommandLength);
@@ -765,8 +765,8 @@ namespace LandeLin.ECHOBEAM.Dtm.Communication
 
             CommandLength = new HartConstantCommandData<byte>(8, 8, HartCommandDataFormat.UNSIGNED, (byte)50);
             HartCommandData Work_Hour = new HartParameterCommandData(24, 32, HartCommandDataFormat.FLOAT, "Work_Hour");
-            HartCommandData Work_Minu = new HartParameterCommandData(32, 32, HartCommandDataFormat.FLOAT, "Work_Minu");
-            HartCommandData Work_Sec = new HartParameterCommandData(64, 32, HartCommandDataFormat.FLOAT, "Work_Sec");
+            HartCommandData Work_Minu = new HartParameterCommandData(56, 32, HartCommandDataFormat.FLOAT, "Work_Minu");
+            HartCommandData Work_Sec = new HartParameterCommandData(88, 32, HartCommandDataFormat.FLOAT, "Work_Sec");
             HartCommand SpecialCommand185 = new HartCommand(129, CommandType.READ);
             SpecialCommand185.RequestData.Add(CommandTag);
             SpecialCommand185.RequestData.Add(CommandLength);
