@@ -16,8 +16,7 @@ namespace FrameApplication
         /// <summary>The DTM sends an event to its user interface.</summary>
         public void DeliverUiFunctionEvent(DtmEventMessage uiEvent)
         {
-            var received = DeviceModel.UserInterfaceAdapter.Transport(uiEvent);
-            _out.WriteLine("event: {0}", received.GetType().Name);
+            ShowMethodEvent(DeviceModel.UserInterfaceAdapter.Transport(uiEvent));
         }
 
         /// <summary>Gets the id of a UI function by its name.</summary>

@@ -38,6 +38,8 @@ namespace FrameApplication
                 { "download", Download },
                 { "status", Status },
                 { "devicedata", DeviceData },
+                { "method", Method },
+                { "cancel", Cancel },
             };
             Dtm = DtmComponent.Load(Assembly.Load(DtmAssemblyName), this, this);
             DeviceModel.CommunicationChannel = Channel;
@@ -56,14 +58,20 @@ namespace FrameApplication
         public bool Execute(string line)
         {
             string[] words = line.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-            if (words.Length == 0)
+            if (words.Length == 0 && !DialogPending)
             {
                 return true;
             }
 
-            if (words[0] == "quit")
+            if (words.Length > 0 && words[0] == "quit")
             {
                 return false;
+            }
+
+            if (DialogPending)
+            {
+                AnswerDialog(line);
+                return true;
             }
 
             if (!_commands.TryGetValue(words[0], out Action<string[]> command))

@@ -56,6 +56,8 @@ namespace LandeLin.ECHOBEAM.Dtm.Communication
 
             var cmd42 = new HartCommand(42, CommandType.Read);
             HartCommands.Add(cmd42);
+            var cmd43 = new HartCommand(43, CommandType.Read);
+            HartCommands.Add(cmd43);
 
             var lockcode = new HartParameterCommandData(0, 1 * 8, HartCommandDataFormat.Raw_Enum, "lock_code");
             var Cmd71 = new HartCommand(71, CommandType.Read);

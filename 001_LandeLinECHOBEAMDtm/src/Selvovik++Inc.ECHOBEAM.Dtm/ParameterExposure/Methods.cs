@@ -388,7 +388,7 @@ namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods
                 case 0:
                 {
                     Reset_command.SetProperty(PropertyIndex.DisplayValue, (uint)0);
-                    HartStatus hartCommand11 = SendCommand(130, 11);
+                    HartStatus hartCommand11 = SendCommand(130, 37);
                     
                     int commandStatus = (byte?)hartCommand11.CommandStatus ?? 0;
 

@@ -69,7 +69,7 @@ namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods
                     break;
                 }
             }
-            while (result != 0);
+            while (result == 0);
             BuiltInExecutor.RunAcknowledge(transAck);
         }
     }

@@ -42,6 +42,19 @@ namespace LandeLin.ECHOBEAM.Dtm.Device.Dataset.Online
                       hideBody: false, hideHeader: true);
             float0.Description = UniversalCommandVariableHelp.loopCurrent_Help;
             float0.DisplayFormat = "N2";
+            FloatOnlineParameter float1 = _onlineDataset.AddFloatParameter(
+                      name: var0._Value, label: UniversalCommandVariableLabel.PrimaryVariable_Label,
+                      defaultValue: 0, uom: C(string.Empty),
+                      isVisible: false, isReadOnly: true, isOnlineValidatable: true,
+                      hideBody: false, hideHeader: true);
+            float1.Description = UniversalCommandVariableHelp.PrimaryVariable_Help;
+            List<EnumerationEntry> enumerationEntrys0 = UniversalCommandVariableHelp.PrimaryVariableUnitEntries;
+            EnumerationOnlineParameter enum0 = _onlineDataset.AddEnumParameter(
+                      name: var0._Unit, label: UniversalCommandVariableLabel.PrimaryVariableUnit_Label,
+                      enumerationDataItems: enumerationEntrys0, preselect: enumerationEntrys0[0],
+                      uom: C(string.Empty), isVisible: false, isReadOnly: true, isOnlineValidatable: true,
+                      hideBody: false, hideHeader: true);
+            enum0.Description = UniversalCommandVariableHelp.PrimaryVariableUnit_Help;
 
         }
 
@@ -566,6 +579,13 @@ namespace LandeLin.ECHOBEAM.Dtm.Device.Dataset.Online
               uom: C(string.Empty), isVisible: false, isReadOnly: true, isOnlineValidatable: false,
               hideBody: false, hideHeader: true);
             enum19.Description = SpecialCommandVariableHelp.Device_state_Help;
+            List<EnumerationEntry> enumerationEntrysReset = SpecialCommandVariableHelp.Reset_commandEntries;
+            EnumerationOnlineParameter enumReset = _onlineDataset.AddEnumParameter(
+              name: "Reset_command", label: SpecialCommandVariableLabel.Reset_command_Label,
+              enumerationDataItems: enumerationEntrysReset, preselect: enumerationEntrysReset[0],
+              uom: C(string.Empty), isVisible: false, isReadOnly: true, isOnlineValidatable: false,
+              hideBody: false, hideHeader: true);
+            enumReset.Description = SpecialCommandVariableHelp.Reset_command_Help;
             FloatOnlineParameter float34 = _onlineDataset.AddFloatParameter(
               name: "Sensor_Height", label: SpecialCommandVariableLabel.Sensor_Height_Label,
               defaultValue: 29, uom: C(string.Empty),
