@@ -8,9 +8,9 @@ namespace FrameApplication
 {
     public partial class Frame
     {
-        private HartDevice _echobeam;
+        private readonly HartDevice _echobeam = HartDevice.Echobeam();
 
-        /// <summary>Gets the HART channel the frame gives the DTM.</summary>
+        /// <summary>Gets the HART channel the frame gives the DTM; the ECHOBEAM device is on it from the start.</summary>
         public HartChannel Channel { get; } = new HartChannel();
 
         /// <summary>Prints the transactions that write, as they go over the wire.</summary>
@@ -31,7 +31,7 @@ namespace FrameApplication
             }
             else
             {
-                Channel.Device = _echobeam ?? (_echobeam = HartDevice.Echobeam());
+                Channel.Device = _echobeam;
             }
 
             DeviceTypeCheckResult result = DeviceModel.CommunicationProvider.Connect();

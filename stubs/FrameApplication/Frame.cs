@@ -40,8 +40,13 @@ namespace FrameApplication
                 { "devicedata", DeviceData },
                 { "method", Method },
                 { "cancel", Cancel },
+                { "network", Network },
+                { "processdata", ProcessData },
+                { "ports", Ports },
+                { "scan", Scan },
             };
             Dtm = DtmComponent.Load(Assembly.Load(DtmAssemblyName), this, this);
+            Channel.Device = _echobeam;
             DeviceModel.CommunicationChannel = Channel;
             DeviceModel.OfflineDatasetSaved += (sender, e) => _out.WriteLine("offline dataset saved");
             Channel.Transacted += ShowWrites;
