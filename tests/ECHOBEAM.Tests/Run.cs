@@ -1,5 +1,8 @@
 using System.IO;
 using FrameApplication;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace ECHOBEAM.Tests
 {

@@ -360,8 +360,6 @@ namespace MmSoftware.DtmManager.Communication
             return operation.GetResult(timeout);
         }
 
-        public SupportedTransfer SupportedTransfers => GetSupportedTransfers();
-
         protected ResourceToken C(string constant)
         {
             return new ResourceToken(constant);

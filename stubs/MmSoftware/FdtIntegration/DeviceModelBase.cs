@@ -77,9 +77,6 @@ namespace MmSoftware.DtmManager.FdtIntegration
 
         public SupportedAuditTrail SupportedAuditTrail { get; private set; }
 
-        /// <summary>Gets the UI functions that support the audit trail, and whether they report online changes.</summary>
-        public IReadOnlyDictionary<int, bool> AuditTrailFunctions => _auditTrailFunctions;
-
         public BusMappingModelBase GetBusMappingModel(Guid protocolId)
         {
             _busMappingModels.TryGetValue(protocolId, out BusMappingModelBase model);
