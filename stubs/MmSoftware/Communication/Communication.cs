@@ -268,6 +268,15 @@ namespace MmSoftware.DtmManager.Communication
             _cancelled = true;
         }
 
+        /// <summary>Reads and writes parameters through the bus mapping and waits for it; throws what made it fail.</summary>
+        internal static void Run(DeviceModelBase deviceModel, IWorkingCopy workingCopy, ResourceToken title, IEnumerable<string> read, IEnumerable<string> written)
+        {
+            var job = new CommunicationJob(deviceModel, workingCopy, DtmOperationExecutionType.Synchronous, title);
+            job._readRequests.AddRange(read.Select(id => new ParameterReadRequest { ParameterId = id }));
+            job._writeRequests.AddRange(written.Select(id => new ParameterWriteRequest { ParameterId = id }));
+            job.EndExecute(job.BeginExecute(null, null, null));
+        }
+
         private bool Execute(ProgressCallback progressCallback, object asyncState)
         {
             CommunicationProviderBase provider = _deviceModel.CommunicationProvider;

@@ -81,7 +81,7 @@ namespace MmSoftware.DtmManager.ParameterExposure
             IWorkingCopy workingCopy = Dataset.CreateWorkingCopy();
             var known = readRequests.Where(r => Item(r.Id) != null).Select(r => r.Id).ToList();
             Transfer(workingCopy, known, new List<string>());
-            operation.SetResult(Results(workingCopy, readRequests.Select(r => r.Id), new Dictionary<string, string>()));
+            operation.SetResult(Results(readRequests.Select(r => r.Id), new Dictionary<string, string>()));
         }
 
         protected virtual void Write(ManualDtmOperation<FdtList<ResponseInfo>> operation, DtmOperationCancellationToken cancellationToken,
@@ -112,7 +112,8 @@ namespace MmSoftware.DtmManager.ParameterExposure
             }
 
             Transfer(workingCopy, new List<string>(), written);
-            operation.SetResult(Results(workingCopy, writeRequests.Select(r => r.Id), errors));
+            workingCopy.CommitChanges();
+            operation.SetResult(Results(writeRequests.Select(r => r.Id), errors));
         }
 
         /// <summary>Gets the parameter of a data item: the items are the parameters the DTM shows.</summary>
@@ -125,7 +126,7 @@ namespace MmSoftware.DtmManager.ParameterExposure
         /// <summary>Reads or writes the items where they live (offline: nothing to do; online: the device).</summary>
         internal abstract void Transfer(IWorkingCopy workingCopy, List<string> read, List<string> written);
 
-        private FdtList<ResponseInfo> Results(IWorkingCopy workingCopy, IEnumerable<string> ids, Dictionary<string, string> errors)
+        private FdtList<ResponseInfo> Results(IEnumerable<string> ids, Dictionary<string, string> errors)
         {
             var results = new FdtList<ResponseInfo>();
             foreach (string id in ids)
@@ -137,7 +138,6 @@ namespace MmSoftware.DtmManager.ParameterExposure
                 results.Add(new ResponseInfo { Id = id, Value = parameter?.GetValue(), Error = error });
             }
 
-            workingCopy.CommitChanges();
             return results;
         }
     }
@@ -169,10 +169,7 @@ namespace MmSoftware.DtmManager.ParameterExposure
 
         internal override void Transfer(IWorkingCopy workingCopy, List<string> read, List<string> written)
         {
-            var job = new CommunicationJob(DeviceModel, workingCopy, DtmOperationExecutionType.Synchronous, new ResourceToken("Device data"));
-            read.ForEach(id => job.AddReadRequest(new ParameterReadRequest { ParameterId = id }));
-            written.ForEach(id => job.AddWriteRequest(new ParameterWriteRequest { ParameterId = id }));
-            job.EndExecute(job.BeginExecute(null, null, null));
+            CommunicationJob.Run(DeviceModel, workingCopy, new ResourceToken("Device data"), read, written);
         }
     }
 
@@ -229,9 +226,7 @@ namespace MmSoftware.DtmManager.ParameterExposure
                 : report.WorkingCopy.ParameterAccess.AllParameters.Select(p => p.Id).ToList();
             if (report.ContainsOnlineData && DeviceModel.CommunicationProvider.IsDtmOnline())
             {
-                var job = new CommunicationJob(DeviceModel, report.WorkingCopy, DtmOperationExecutionType.Synchronous, report.Title);
-                ids.ForEach(id => job.AddReadRequest(new ParameterReadRequest { ParameterId = id }));
-                job.EndExecute(job.BeginExecute(null, null, null));
+                CommunicationJob.Run(DeviceModel, report.WorkingCopy, report.Title, ids, new string[0]);
             }
 
             IParameterPropertyMapper mapper = CreateParameterPropertyMapper();

@@ -313,20 +313,12 @@ namespace MmSoftware.DtmManager.ParameterExposure
 
         protected override void Refresh(List<string> parameterIds)
         {
-            var job = new CommunicationJob(DeviceModel, WorkingCopy, DtmOperationExecutionType.Synchronous, new ResourceToken("Read parameters"));
-            foreach (string id in parameterIds)
-            {
-                job.AddReadRequest(new ParameterReadRequest { ParameterId = id });
-            }
-
-            job.EndExecute(job.BeginExecute(null, null, null));
+            CommunicationJob.Run(DeviceModel, WorkingCopy, new ResourceToken("Read parameters"), parameterIds, new string[0]);
         }
 
         protected override string Apply(string parameterId)
         {
-            var job = new CommunicationJob(DeviceModel, WorkingCopy, DtmOperationExecutionType.Synchronous, new ResourceToken("Write parameter"));
-            job.AddWriteRequest(new ParameterWriteRequest { ParameterId = parameterId });
-            job.EndExecute(job.BeginExecute(null, null, null));
+            CommunicationJob.Run(DeviceModel, WorkingCopy, new ResourceToken("Write parameter"), new string[0], new[] { parameterId });
             IParameter parameter = WorkingCopy.ParameterAccess.GetParameter(parameterId);
             return parameter.TryGetValue(Core.PropertiesIDs.PropertiesID.InsecureID, false)
                 ? parameter.TryGetValue(Core.PropertiesIDs.PropertiesID.InsecureReasonID, "The value was not written.")
