@@ -50,12 +50,13 @@ namespace ECHOBEAM.Tests
         [Fact]
         public void OnlineSetWritesTheValueAndReadsItBack()
         {
-            string text = Run.Commands(out Frame frame, "connect", "online set BottomArea 2", "online set Damping_Time 30", "online");
+            string text = Run.Commands(out Frame frame, "connect", "online set Simulate_Value_Distance 200", "online set BottomArea 2", "online set Damping_Time 30", "online");
 
+            Assert.Contains("refused Simulate_Value_Distance = 200: Simulate_Value_Distance: The value 200.000 is out of range [0.000 .. 120.000].", text);
             Assert.Contains("wire: 130 [01 41 00 2D 40 00 00 00] -> 0 [01 41 00 2D 40 00 00 00]", text);
             Assert.Contains("refused Damping_Time = 30: Damping_Time is read-only.", text);
             Assert.Contains("  BottomArea \"GD_BottomArea_Label\" = 2.000 meter [0.000 .. 150.000], writable", text);
-            Assert.DoesNotContain(frame.Channel.Log, t => t.Command == 130 && t.Request[1] == 29);
+            Assert.Single(frame.Channel.Log, t => t.Command == 130);
         }
 
         [Fact]

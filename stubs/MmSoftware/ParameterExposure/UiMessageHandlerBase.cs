@@ -89,14 +89,21 @@ namespace MmSoftware.DtmManager.ParameterExposure
             DtmResponseMessage response;
             try
             {
+                bool opening;
                 lock (_openFunctions)
                 {
-                    if (!_initialized.Contains(functionId) && !handler.IsInitialRequest(received))
+                    opening = !_initialized.Contains(functionId);
+                    if (opening && !handler.IsInitialRequest(received))
                     {
                         return new ErrorResponse { ErrorDescription = "The UI function is not initialized." };
                     }
 
                     _initialized.Add(functionId);
+                }
+
+                if (opening)
+                {
+                    handler.Open();
                 }
 
                 response = handler.Process(received) ?? new ErrorResponse
@@ -167,6 +174,11 @@ namespace MmSoftware.DtmManager.ParameterExposure
 
         internal bool IsInitialRequest(DtmRequestMessage request) => ContainsInitialRequestMessage(new[] { request });
 
+        /// <summary>The first initial request of an opening is about to be processed.</summary>
+        protected internal virtual void Open()
+        {
+        }
+
         /// <summary>Processes a request; null for a request the handler does not know.</summary>
         protected virtual DtmResponseMessage ProcessRequest(DtmRequestMessage request, ProgressCallback<FdtList<DtmResponseMessage>> progressCallback)
         {
@@ -220,6 +232,12 @@ namespace MmSoftware.DtmManager.ParameterExposure
                 DtmSpecificLine1 = DeviceModel.ResourceProvider.TranslateToken(_dataset.DefaultParameterGroup.Label),
                 ParameterIds = VisibleParameterIds()
             };
+        }
+
+        /// <summary>Brings the whole dataset up to date once per opening (online: reads it from the device).</summary>
+        protected internal override void Open()
+        {
+            Refresh(_dataset.Parameters.Select(p => p.Id).ToList());
         }
 
         /// <summary>Brings the values of the parameters up to date before they are shown (online: reads them).</summary>
