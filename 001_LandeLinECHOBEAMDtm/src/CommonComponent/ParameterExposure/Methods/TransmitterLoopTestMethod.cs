@@ -103,6 +103,8 @@ namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods
                         var abortMethod = new ResourceToken("", "abort_last_error");
                         var transAbortMethod = DeviceModel.ResourceProvider.TranslateToken(abortMethod);
                         BuiltInExecutor.RunAcknowledge(transAbortMethod);
+                        this.Abort();
+                        return;
                     }
                 }
                 else
