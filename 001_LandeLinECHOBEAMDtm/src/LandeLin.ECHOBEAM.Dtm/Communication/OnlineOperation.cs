@@ -303,7 +303,7 @@ namespace LandeLin.ECHOBEAM.Dtm.Communication
                         {
                             // the online value is not valid or insecure the offline dataset isn't synchronizable in a reliable way so the whole upload may fail
                             this.DeviceModel.DtmComponent.Logger.LogError(this, string.Format("Failed to synchronize OnlineDataset and OfflineDataset, parameter {0} in OnlineDataset is invalid or insecure.", sourceParameter.Id));
-                            break;
+                            throw new InvalidOperationException(string.Format("Failed to synchronize OnlineDataset and OfflineDataset, parameter {0} in OnlineDataset is invalid or insecure.", sourceParameter.Id));
                         }
 
                         ((IValueProperties)targetParameter).SetValue(((IValueProperties)sourceParameter).GetValue());
