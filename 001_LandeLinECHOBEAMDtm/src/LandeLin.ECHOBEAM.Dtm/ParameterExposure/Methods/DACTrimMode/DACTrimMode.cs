@@ -75,6 +75,8 @@ namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods
                     var ResourceTokenabort_last_error = new MmSoftware.DtmManager.Globalization.ResourceToken(string.Empty, "abort_last_error");
                     var abort_last_error = DeviceModel.ResourceProvider.TranslateToken(ResourceTokenabort_last_error);
                     BuiltInExecutor.RunAcknowledge(abort_last_error);
+                    Abort();
+                    return;
                 }
             }
             else
