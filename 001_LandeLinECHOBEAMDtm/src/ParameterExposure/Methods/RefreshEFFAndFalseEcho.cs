@@ -22,7 +22,7 @@ namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods
         {
             bool result = true;
 			HartStatus hartStatus = SendCommand(129, 14);
-			int commandStatus = hartStatus.CommandStatus.HasValue ? (int)hartStatus.CommandStatus.Value : 0;
+			int commandStatus = hartStatus.CommandStatus.HasValue ? (int)hartStatus.CommandStatus.Value : -1;
 			byte[] expected_Echo = new byte[116];
 			curve_data_array_ids[] data_curve_array;
 			if (commandStatus == 0)
@@ -59,7 +59,7 @@ namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods
 				}
 			}
             hartStatus = SendCommand(129, 16);
-			commandStatus = hartStatus.CommandStatus.HasValue ? (int)hartStatus.CommandStatus.Value : 0;
+			commandStatus = hartStatus.CommandStatus.HasValue ? (int)hartStatus.CommandStatus.Value : -1;
 			byte[] false_Echo = new byte[116];
 			if (commandStatus == 0)
 			{
