@@ -95,10 +95,9 @@ namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods
             }
             else
             {
-                for (int i = 0; i < returnArray.Length; i++)
-                {
-                    returnArray[i] = (byte)i;
-                }
+                BuiltInExecutor.RunConfiremEvent("Failure");
+                Abort();
+                return;
             }
 
             // 量程
@@ -170,10 +169,9 @@ namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods
             }
             else
             {
-                for (int i = 0; i < returnArray.Length; i++)
-                {
-                    returnArray[i] = (byte)i;
-                }
+                BuiltInExecutor.RunConfiremEvent("Failure");
+                Abort();
+                return;
             }
 
             // 量程
