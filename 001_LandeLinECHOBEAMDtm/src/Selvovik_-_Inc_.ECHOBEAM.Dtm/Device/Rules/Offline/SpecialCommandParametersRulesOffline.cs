@@ -195,7 +195,7 @@ namespace LandeLin.ECHOBEAM.Dtm.Device.Rules.Offline
                     //Ft
                     case 44:
 
-                        targetParameter.SetProperty(ParameterPropertyId.Value, 5f);
+                        targetParameter.SetProperty(ParameterPropertyId.Value, 16.4042f);
                         targetParameter.SetProperty(ParameterPropertyId.MinValue, 3.28084f);
                         targetParameter.SetProperty(ParameterPropertyId.MaxValue, 32.8084f);
                         break;
@@ -209,7 +209,7 @@ namespace LandeLin.ECHOBEAM.Dtm.Device.Rules.Offline
                     //In
                     case 47:
 
-                        targetParameter.SetProperty(ParameterPropertyId.Value, 50f);
+                        targetParameter.SetProperty(ParameterPropertyId.Value, 196.85039f);
                         targetParameter.SetProperty(ParameterPropertyId.MinValue, 39.37008f);
                         targetParameter.SetProperty(ParameterPropertyId.MaxValue, 393.70078f);
                         break;
