@@ -52,7 +52,7 @@ namespace LandeLin.ECHOBEAM.Dtm.Device.Rules.Online
             {
                 int GetValue = changedPara.Value;
                 targetParameter.SetProperty(
-                    (ushort)ParameterProperty.EnumEntries
+                    (ushort)ParameterProperty.Value
                     , GetValue
                     );
             }
@@ -95,9 +95,9 @@ namespace LandeLin.ECHOBEAM.Dtm.Device.Rules.Online
                 if (exists)
                 {
                     EnumerationEntry entry1 = changedPara.Entries.FirstOrDefault(e => e.Caption.Equals(oldUnitToken));
-                    float origValue = targetParameter.GetProperty<float>((ushort)ParameterProperty.EnumEntries);
+                    float origValue = targetParameter.GetProperty<float>((ushort)ParameterProperty.Value);
                     targetParameter.SetProperty(
-                        (ushort)ParameterProperty.EnumEntries
+                        (ushort)ParameterProperty.Value
                         , origValue
                         );
                 }
