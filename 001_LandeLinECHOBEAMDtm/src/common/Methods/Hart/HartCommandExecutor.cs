@@ -361,13 +361,13 @@ namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods
 
             if (commandStatus != null && commandStatus != 0 && hartTransactionResponse.CommunicationData != null)
             {
-                if (_hartErrorCodeList.Count == 0 && hartCommand.ErrorResponseCodes.Count == 0)
+                if ((_hartErrorCodeList == null || _hartErrorCodeList.Count == 0) && hartCommand.ErrorResponseCodes.Count == 0)
                 {
                     return true;
                 }
                 else
                 {
-                    if (_hartErrorCodeList.IsErrorResponseCode(commandStatus.Value))
+                    if (_hartErrorCodeList != null && _hartErrorCodeList.IsErrorResponseCode(commandStatus.Value))
                     {
                         return true;
                     }
