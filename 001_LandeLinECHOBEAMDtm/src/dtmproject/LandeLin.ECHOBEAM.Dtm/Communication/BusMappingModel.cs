@@ -90,11 +90,11 @@ namespace LandeLin.ECHOBEAM.Dtm.Communication
                 }
                 for (int i = 0; i < 2; i++)
                 {
-                    HartParameterCommandData rsp_pv_code = new HartParameterCommandData(8 + 8 * i, 8, HartCommandDataFormat.Unsigned, univID.device_variable_code[i]);
-                    HartParameterCommandData rsp_dv_class = new HartParameterCommandData(16 + 8 * i, 8, HartCommandDataFormat.Unsigned, DvID[i]._Classification);
-                    HartParameterCommandData rsp_pv_unit = new HartParameterCommandData(24 + 8 * i, 8, HartCommandDataFormat.Unsigned, DvID[i]._Unit);
-                    HartParameterCommandData rsp_dv_value = new HartParameterCommandData(32 + 8 * i, 32, HartCommandDataFormat.Float, DvID[i]._Value);
-                    HartParameterCommandData rsp_dv_status = new HartParameterCommandData(64 + 8 * i, 8, HartCommandDataFormat.Unsigned, DvID[i]._Status);
+                    HartParameterCommandData rsp_pv_code = new HartParameterCommandData(8 + 64 * i, 8, HartCommandDataFormat.Unsigned, univID.device_variable_code[i]);
+                    HartParameterCommandData rsp_dv_class = new HartParameterCommandData(16 + 64 * i, 8, HartCommandDataFormat.Unsigned, DvID[i]._Classification);
+                    HartParameterCommandData rsp_pv_unit = new HartParameterCommandData(24 + 64 * i, 8, HartCommandDataFormat.Unsigned, DvID[i]._Unit);
+                    HartParameterCommandData rsp_dv_value = new HartParameterCommandData(32 + 64 * i, 32, HartCommandDataFormat.Float, DvID[i]._Value);
+                    HartParameterCommandData rsp_dv_status = new HartParameterCommandData(64 + 64 * i, 8, HartCommandDataFormat.Unsigned, DvID[i]._Status);
                     cmd9.ResponseData.Add(rsp_pv_code);
                     cmd9.ResponseData.Add(rsp_dv_class);
                     cmd9.ResponseData.Add(rsp_pv_unit);
