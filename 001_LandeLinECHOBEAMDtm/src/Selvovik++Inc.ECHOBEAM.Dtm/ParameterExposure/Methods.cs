@@ -70,7 +70,7 @@ namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods
         {
             // 发送HART命令129，获取回波曲线数据(实时值）
             var hartCommand = SendCommand(129, 15);
-            int commandStatus = (byte?)hartCommand.CommandStatus ?? 0;
+            int commandStatus = (byte?)hartCommand.CommandStatus ?? -1;
             var processSucc = commandStatus == 0;
 
             // 构造加载命令应答的数据
@@ -144,7 +144,7 @@ namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods
         {
             // 发送HART命令129，获取回波曲线数据(实时值）
             var hartCommand = SendCommand(129, 14);
-            int commandStatus = (byte?)hartCommand.CommandStatus ?? 0;
+            int commandStatus = (byte?)hartCommand.CommandStatus ?? -1;
             var processSucc = commandStatus == 0;
 
             // 构造回波曲线数据
