@@ -28,7 +28,7 @@ namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods
         public override void DoExecute()
         {
             var status = SendCommand(129, 16);
-            var commandStatus = status.CommandStatus ?? 0;
+            var commandStatus = status.CommandStatus ?? -1;
             var payLoad = new byte[116];
             if (commandStatus == (int)BuildCommandErrorMapping.Ok)//OK
             {
@@ -48,10 +48,9 @@ namespace LandeLin.ECHOBEAM.Dtm.ParameterExposure.Methods
             }
             else
             {
-                for (var i = 0; i < payLoad.Length; i++)
-                {
-                    payLoad[i] = (byte)i;
-                }
+                BuiltInExecutor.RunConfiremEvent("Failure");
+                Abort();
+                return;
             }
 
             var range = DeviceModel.OnlineDataset.ParameterAccess.GetParameter("Fixed_Range").GetProperty<float>(PropertyIds.HartValue);
