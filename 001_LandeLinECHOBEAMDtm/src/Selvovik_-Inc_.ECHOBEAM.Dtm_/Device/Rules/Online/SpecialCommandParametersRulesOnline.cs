@@ -114,7 +114,7 @@ namespace LandeLin.ECHOBEAM.Dtm.Device.Rules.Online
                 switch (unitValue)
                 {
                     case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_Ft:
-                        targetParameter.SetProperty((ushort)PropertyType.Value, 5f);
+                        targetParameter.SetProperty((ushort)PropertyType.Value, 16.4042f);
                         targetParameter.SetProperty((ushort)PropertyType.Value_Min, 0.328084f);
                         targetParameter.SetProperty((ushort)PropertyType.Value_Max, 32.8084f);
                         break;
@@ -126,7 +126,7 @@ namespace LandeLin.ECHOBEAM.Dtm.Device.Rules.Online
                         break;
 
                     case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_M:
-                        targetParameter.SetProperty((ushort)PropertyType.Value, 50f);
+                        targetParameter.SetProperty((ushort)PropertyType.Value, 196.85039f);
                         targetParameter.SetProperty((ushort)PropertyType.Value_Min, 3.937008f);
                         targetParameter.SetProperty((ushort)PropertyType.Value_Max, 393.70078f);
                         break;
