@@ -95,5 +95,28 @@ namespace ECHOBEAM.Tests
             Assert.Contains("acknowledge: Method aborted because of the last error", text);
             Assert.Contains("method ended", text);
         }
+
+        [Theory]
+        [InlineData("TransmitterLoopTestMethod", "40", new[] { "", "0", "", "" }, "acknowledge: Method aborted because of the last error\nmethod ended")]
+        [InlineData("DacTrimMethod", "40", new[] { "", "", "", "", "" }, "acknowledge: Method aborted because of the last error\nmethod ended")]
+        [InlineData("EchoCurve", "129 16", new string[0], "confirm: Failure")]
+        public void ErrorResponseCodeAbortsTheMethod(string method, string command, string[] answers, string expected)
+        {
+            var output = new StringWriter();
+            var frame = new Frame(output);
+            frame.Execute("connect");
+            frame.Execute("online");
+            frame.Channel.Device.ResponseCodes[command] = 32;
+            int sent = frame.Channel.Log.Count;
+
+            frame.Execute("method " + method);
+            foreach (string answer in answers)
+            {
+                frame.Execute(answer);
+            }
+
+            Assert.EndsWith(expected + "\n", output.ToString().Replace("\r\n", "\n"));
+            Assert.Single(frame.Channel.Log.Skip(sent));
+        }
     }
 }

@@ -15,6 +15,7 @@ namespace ECHOBEAM.Tests
             Assert.Contains("opened \"Offline Parameters\": Level / Offline Parameter", text);
             Assert.Contains("  Sensor_Height \"Sensor Height\" = 29.000 ft [0.000 .. 35.900], writable", text);
             Assert.Contains("  Measure_unit_local \"Measure Unit Local\" = 44 (ft), writable", text);
+            Assert.Contains("  Max_Level_Speed \"Max Level Speed\" = 16.404 ft_s [3.281 .. 32.808], writable", text);
         }
 
         [Fact]

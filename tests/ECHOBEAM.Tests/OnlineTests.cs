@@ -71,6 +71,21 @@ namespace ECHOBEAM.Tests
         }
 
         [Fact]
+        public void UploadFailsWhenAParameterCannotBeRead()
+        {
+            var output = new StringWriter();
+            var frame = new Frame(output);
+            frame.Execute("connect");
+            frame.Channel.Device.ResponseCodes["129 13"] = HartDevice.InvalidSelection;
+
+            frame.Execute("upload");
+
+            string text = output.ToString();
+            Assert.Contains("error: FdtOperationFailedException: Failed to synchronize OnlineDataset and OfflineDataset", text);
+            Assert.DoesNotContain("offline dataset saved", text);
+        }
+
+        [Fact]
         public void DownloadWritesTheWritableOfflineValues()
         {
             string text = Run.Commands(out Frame frame, "offline set BottomArea 3.5", "connect", "download", "online");
