@@ -119,25 +119,25 @@ namespace LandeLin.ECHOBEAM.Dtm.Device.Rules.Online
                         targetParameter.SetProperty((ushort)PropertyType.Value_Max, 32.8084f);
                         break;
 
-                    case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_Ft_TIn:
+                    case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_M:
                         targetParameter.SetProperty((ushort)PropertyType.Value, 5f);
                         targetParameter.SetProperty((ushort)PropertyType.Value_Min, 0.1f);
                         targetParameter.SetProperty((ushort)PropertyType.Value_Max, 10f);
                         break;
 
-                    case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_M:
+                    case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_In:
                         targetParameter.SetProperty((ushort)PropertyType.Value, 196.85039f);
                         targetParameter.SetProperty((ushort)PropertyType.Value_Min, 3.937008f);
                         targetParameter.SetProperty((ushort)PropertyType.Value_Max, 393.70078f);
                         break;
 
-                    case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_Mm:
+                    case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_Cm:
                         targetParameter.SetProperty((ushort)PropertyType.Value, 500f);
                         targetParameter.SetProperty((ushort)PropertyType.Value_Min, 10f);
                         targetParameter.SetProperty((ushort)PropertyType.Value_Max, 1000f);
                         break;
 
-                    case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_Mm_10:
+                    case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_Mm:
                         targetParameter.SetProperty((ushort)PropertyType.Value, 5000f);
                         targetParameter.SetProperty((ushort)PropertyType.Value_Min, 100f);
                         targetParameter.SetProperty((ushort)PropertyType.Value_Max, 10000f);
@@ -164,18 +164,18 @@ namespace LandeLin.ECHOBEAM.Dtm.Device.Rules.Online
                     targetParameter.SetProperty<float>(targetPropertyId, 32.8084f);
                     break;
 
-                case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_Ft_TIn:
+                case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_M:
                     targetParameter.SetProperty<float>(targetPropertyId, 10);
                     break;
 
-                case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_M:
+                case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_In:
                     targetParameter.SetProperty<float>(targetPropertyId, 393.70078f);
                     break;
-                case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_Mm:
+                case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_Cm:
                     targetParameter.SetProperty<float>(targetPropertyId, 1000);
                     break;
 
-                case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_Mm_10:
+                case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_Mm:
 
                     targetParameter.SetProperty<float>(targetPropertyId, 10000);
                     break;
@@ -197,18 +197,18 @@ namespace LandeLin.ECHOBEAM.Dtm.Device.Rules.Online
                     targetParameter.SetProperty(targetPropertyId, 393.70078f);
                     break;
 
-                case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_Ft_TIn:
+                case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_M:
                     targetParameter.SetProperty(targetPropertyId, 120f);
                     break;
 
-                case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_M:
+                case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_In:
                     targetParameter.SetProperty(targetPropertyId, 4724.4097f);
                     break;
-                case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_Mm:
+                case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_Cm:
                     targetParameter.SetProperty(targetPropertyId, 12000f);
                     break;
 
-                case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_Mm_10:
+                case (byte)TigerSpecialCommandParametersID.CfgMeasurementUnit_u_Mm:
 
                     targetParameter.SetProperty(targetPropertyId, 120000f);
                     break;

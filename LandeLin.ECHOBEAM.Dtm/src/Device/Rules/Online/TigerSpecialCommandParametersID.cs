@@ -6,9 +6,9 @@ namespace LandeLin.ECHOBEAM.Dtm.Device.Rules.Online
     enum TigerSpecialCommandParametersID : byte
     {
         CfgMeasurementUnit_u_Ft = 44,
-        CfgMeasurementUnit_u_Ft_TIn = 45,
-        CfgMeasurementUnit_u_M = 47,
-        CfgMeasurementUnit_u_Mm = 48,
-        CfgMeasurementUnit_u_Mm_10 = 49
+        CfgMeasurementUnit_u_M = 45,
+        CfgMeasurementUnit_u_In = 47,
+        CfgMeasurementUnit_u_Cm = 48,
+        CfgMeasurementUnit_u_Mm = 49
     }
 }
