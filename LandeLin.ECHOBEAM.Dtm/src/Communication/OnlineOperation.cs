@@ -302,8 +302,9 @@ namespace LandeLin.ECHOBEAM.Dtm.Communication
                             ((IOnlineProperties)sourceParameter).IsInsecure)
                         {
                             // the online value is not valid or insecure the offline dataset isn't synchronizable in a reliable way so the whole upload may fail
-                            this.DeviceModel.DtmComponent.Logger.LogError(this, string.Format("Failed to synchronize OnlineDataset and OfflineDataset, parameter {0} in OnlineDataset is invalid or insecure.", sourceParameter.Id));
-                            throw new InvalidOperationException(string.Format("Failed to synchronize OnlineDataset and OfflineDataset, parameter {0} in OnlineDataset is invalid or insecure.", sourceParameter.Id));
+                            var message = string.Format("Failed to synchronize OnlineDataset and OfflineDataset, parameter {0} in OnlineDataset is invalid or insecure.", sourceParameter.Id);
+                            this.DeviceModel.DtmComponent.Logger.LogError(this, message);
+                            throw new InvalidOperationException(message);
                         }
 
                         ((IValueProperties)targetParameter).SetValue(((IValueProperties)sourceParameter).GetValue());
